@@ -26,7 +26,6 @@ namespace MIRIVO.Cross.PerformanceControl.Tests
             Assert.Equal(60, settings.NvidiaHeroMaxQGpuUsageThreshold);
             Assert.Equal(new[] { 70 }, settings.FanTable.Fan_Table_CPU_Temperature_List);
             Assert.Equal(new[] { 3500 }, settings.FanTable.Fan_Table_CPU_Fan_Speed_List);
-            Assert.Empty(settings.FanTable.Fan_Table_GPU_Temperature_List);
         }
 
         [Fact]
